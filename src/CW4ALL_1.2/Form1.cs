@@ -1,0 +1,1046 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Resources;
+using System.Security.Permissions;
+using System.Threading;
+using System.Windows.Forms;
+
+using CPI.Audio;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+
+namespace Cw4all
+{
+    public partial class Form1 : Form
+    {
+        #region Thread2 finished
+
+        //2.Thread is finished
+        private void ThreadFinished2()
+        {
+            int nHelp = 0;
+            string sQsoEnd = "";
+            string sRichtigMorse = "";
+            string[] sA = new string[Convert.ToInt32(nStat)], sQso = null;
+
+            eingabeOK = false;
+
+            //Schleife kontest:alle Station Inits nur einmal löschen.
+            for (int i = 0; i < sA.Length; i++)
+            {
+                sA[i] = "";
+            }
+
+            tbQSO.Text = nAnzQso.ToString();
+
+            if (sMorse2.Contains("-") && sMorse2.Contains("-"))
+            {
+                sQso = sMorse2.Split(new char[] { '-' });
+
+                for (int i = 0; i < sQso.Length; i += 3, i++)
+                {
+                    sA[nHelp] = sQso[i];
+                    nHelp++;
+                }
+            }
+
+            //if wird eine Antwort erwartet und sind in sMorse2 2 Zeichen und in der Textbox mehr als 2 Zeichen
+            if (!sMorse2.Contains(tbEingabe.Text) && sMorse2 != "")
+            {
+                eingabeOK = false;
+                sSaveMorse2 = sMorse2;
+                nRep--;
+            }
+            else if (sMorse2 != "" && tbEingabe.Text != "")
+            {
+                for (int i = 0; i < sA.Length; i++)
+                {
+                    sQsoEnd = sA[i].Replace("-", ""); ;
+
+                    if (tbEingabe.Text == sQsoEnd)
+                    {
+                        eingabeOK = true;
+                        sSaveMorse2 = "";
+                        sRichtigMorse = sQsoEnd;
+                        i = sA.Length;
+                    }
+
+                    if (sMorse2.Contains(tbEingabe.Text) && tbEingabe.TextLength > 2)
+                    {
+                        for (int j = 0; j < sM.Length; j++)
+                        {
+                            if (sM[j].Contains(tbEingabe.Text) && sM[j].Length >= 3 && sM[j][0] != 'v')
+                            {
+                                sMorse2 = sM[j];
+                                j = sM.Length;
+                            }
+                        }
+                    }
+                }
+            }
+
+            if (nRep == ncAnzWiederholen.Value)
+            {
+                nTX = nTX + sMorse2.Length;
+                tbTX.Text = System.Convert.ToString(nTX);
+                nRX = nRX + tbEingabe.Text.Length;
+                tbRX.Text = System.Convert.ToString(nRX);
+            }
+
+            //beim Fehler, Wiederholung statt weiter
+            if (eingabeOK)
+            {
+                sHTMLAusgabeString = ProofZeichenRichtig(sRichtigMorse, tbEingabe.Text);
+                HTMLUpdate(sHTMLAusgabeString);
+
+                tbEingabe.Text = "";
+                sSaveMorse2 = "";
+                sMorse2 = "";
+                backgroundWorker2.CancelAsync();
+            }
+
+            if (!eingabeOK && tbEingabe.Text != "" && nRep <= 0)
+            {
+                for (int j = 0; j < sA.Length; j++)
+                {
+                    sHTMLAusgabeString = ProofZeichenRichtig(sA[j].ToString(), tbEingabe.Text) + "\n";
+                    HTMLUpdate(sHTMLAusgabeString);
+                }
+
+                sMorse2 = "";
+                sSaveMorse2 = "";
+                tbEingabe.Text = "";
+                backgroundWorker2.CancelAsync();
+            }
+
+            if (nRep > 0 && !eingabeOK)
+            {
+                sSaveMorse2 = sMorse2;
+                backgroundWorker2.CancelAsync();
+            }
+
+            //wenn Leicht- bis Schwerer eingeschaltet ist, dann steigern.
+            if (cbVariabel.Checked)
+            {
+                SteigernBPM();
+            }
+
+            //Roger-Beep
+            if (eingabeOK)
+            {
+                playRogerSound("k");
+            }
+        }
+        #endregion
+
+        #region Called when the main program is closing
+        /// <summary>
+        /// Called when the main program is closing
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void MainForm_Closed(object sender, EventArgs e)
+        {
+            StopThread();
+        }
+
+        #endregion
+
+        #region ProofZeichenRichtig(string sSend, string sEingabe)
+
+        public string ProofZeichenRichtig(string sSend, string sEingabe)
+        {
+            string s = "";
+            string sAusgabe = "";
+            bool akzRichtig = false;
+            string sR = "<b class id=\"g\">", sF = "<b class id=\"r\">";
+
+            if (sEingabe.Length > sSend.Length)
+                sEingabe.Remove(0, sSend.Length);
+            else
+                while (sEingabe.Length < sSend.Length)
+                {
+                    sEingabe = sEingabe + "#";
+                }
+
+            for (int i = 0; i < sSend.Length; i++)
+            {
+                if (sSend[i] == sEingabe[i])
+                {
+                    if (cbBuchstaben.Checked && sPropertyBuchstabenSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrBuchstabenR++;
+
+                    if (cbUmlaute.Checked && sPropertyUmlauteSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrUmlauteR++;
+
+                    if (cbSatzzeichen.Checked && sPropertySatzzeichenSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrSatzzeichenR++;
+
+                    if (cbZahlen.Checked && sPropertyZahlenSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrZahlenR++;
+
+                    s = s + "R";
+
+                    nRichtig++;
+                    tbRichtig.Text = Convert.ToString(nRichtig);
+                }
+                else
+                {
+                    if (cbBuchstaben.Checked && sPropertyBuchstabenSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrBuchstabenF++;
+
+                    if (cbUmlaute.Checked && sPropertyUmlauteSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrUmlauteF++;
+
+                    if (cbSatzzeichen.Checked && sPropertySatzzeichenSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrSatzzeichenF++;
+
+                    if (cbZahlen.Checked && sPropertyZahlenSettings.Contains(Convert.ToString(sSend[i])))
+                        nPgrZahlenF++;
+
+                    s = s + "F";
+
+                    nFalsch++;
+                    tbFalsch.Text = Convert.ToString(nFalsch);
+                }
+            }
+
+            nProzentCounter = nProzentCounter + sSend.Length;
+
+            if (sSend == sEingabe)
+            {
+                akzRichtig = true;
+            }
+            else akzRichtig = false;
+
+            if (nPgrBuchstabenF == 0)
+                pgBarBuchstaben.Value = 100;
+            else pgBarBuchstaben.Value = Convert.ToInt32(100 * nPgrBuchstabenR / (nPgrBuchstabenR + nPgrBuchstabenF));
+
+            if (nPgrUmlauteF == 0)
+                pgBarUmlaute.Value = 100;
+            else pgBarUmlaute.Value = Convert.ToInt32(100 * nPgrUmlauteR / (nPgrUmlauteR + nPgrUmlauteF));
+
+            if (nPgrSatzzeichenF == 0)
+                pgBarSatzzeichen.Value = 100;
+            else pgBarSatzzeichen.Value = Convert.ToInt32(100 * nPgrSatzzeichenR / (nPgrSatzzeichenR + nPgrSatzzeichenF));
+
+            if (nPgrZahlenF == 0)
+                pgBarZahlen.Value = 100;
+            else pgBarZahlen.Value = Convert.ToInt32(100 * nPgrZahlenR / (nPgrZahlenR + nPgrZahlenF));
+
+            for (int j = 0; j < sSend.Length; j++)
+            {
+                if (s[j] == 'F' && j == 0)
+                {
+                    sAusgabe = sF + sEingabe[j];
+                    continue;
+                }
+
+                if (s[j] == 'R' && j == 0)
+                {
+                    sAusgabe = sR + sEingabe[j];
+                    continue;
+                }
+
+                if (s[j - 1] == 'F' && s[j] == 'R')
+                {
+                    sAusgabe = sAusgabe + sR + sEingabe[j];
+                    continue;
+                }
+
+                if (s[j - 1] == 'R' && s[j] == 'F')
+                {
+                    sAusgabe = sAusgabe + sF + sEingabe[j];
+                    continue;
+                }
+
+                if (s[j - 1] == 'F' && s[j] == ' ')
+                {
+                    sAusgabe = sAusgabe + sF + "#";
+                    continue;
+                }
+
+                if (s[j - 1] == 'R' && s[j] == ' ')
+                {
+                    sAusgabe = sAusgabe + sF + "#";
+                    continue;
+                }
+
+                if (s[j - 1] == ' ' && s[j] == ' ')
+                {
+                    sAusgabe = sAusgabe + sF + "#";
+                    continue;
+                }
+
+                sAusgabe = sAusgabe + sEingabe[j];
+            }
+
+            sAusgabe = sAusgabe + "<b class id=\"b\"> ";
+
+            if (!akzRichtig)
+                sAusgabe = sAusgabe + sSend;
+            else if (rbModeKontest.Checked)
+            {
+                nAnzQsoRichtig++;
+                nQPH++;
+            }
+
+            sEingabe = "";
+
+            if (cbGross.Checked)
+                sAusgabe.ToUpper();
+
+            return sAusgabe;
+        }
+
+        #endregion
+
+        #region ProofAnhaengen(string sSend, string sEingabe)
+
+        public void ProofAnhaengen(string sSend, string sEingabe)
+        {
+            if (sEingabe.Length > sSend.Length)
+                sEingabe = sEingabe.Remove(sSend.Length);
+
+            string sE = sEingabe;
+
+            if (cbGross.Checked)
+                sE = sE.ToUpper();
+            else sE = sE.ToLower();
+
+            if (sEingabe != sSend || sEingabe == sSend)
+            {
+                for (int i = 0; i < sSend.Length; i++)
+                {
+                    int nRichtig = 0;
+
+                    if (sSend[i] == sEingabe[i])
+                        nRichtig++;
+
+                    if (rbModeCall.Checked && nRichtig > 0 || sSend.Length - nRichtig >= 2
+                        || rbModeAkz.Checked && sSend.Length - nRichtig >= 1)
+                    {
+                        int nHelp;
+
+                        for (int j = 0; j < sSend.Length; j++)
+                        {
+                            //wenn nicht gleich, dann anhängen falls noch platz ist
+                            if (sEingabe[j] != sSend[j])
+                            {
+                                if (cbZeichenAnhaengen.Checked && sZusatzGruppe.Length + 1 < 255)
+                                    sZusatzGruppe = sZusatzGruppe + sSend[j];
+                            }
+                            //aus dem String abziehen
+                            else if (cbZeichenAnhaengen.Checked && sZusatzGruppe.Length > 0)
+                            {
+                                nHelp = sZusatzGruppe.IndexOf(sSend[j]);
+
+                                if (nHelp != -1)
+                                    sZusatzGruppe = sZusatzGruppe.Remove(nHelp, 1);
+                            }
+                        }
+                        i = sSend.Length; //abbrechen nach anhängen
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region Check-events of checked elements
+        private void cbBuchstaben_CheckedChanged(object sender, EventArgs e)
+        {
+            GetZeichenSatz();
+        }
+
+        private void cbUmlaute_CheckedChanged(object sender, EventArgs e)
+        {
+            GetZeichenSatz();
+        }
+
+        private void cbSatzzeichen_CheckedChanged(object sender, EventArgs e)
+        {
+            GetZeichenSatz();
+        }
+
+        private void cbZahlen_CheckedChanged(object sender, EventArgs e)
+        {
+            GetZeichenSatz();
+        }
+        #endregion
+
+        #region GetZeichenSatz()
+
+        private string GetZeichenSatz()
+        {
+            sZeichenSatz = "";
+
+            if (cbBuchstaben.Checked)
+                sZeichenSatz = sZeichenSatz + sPropertyBuchstabenSettings;
+
+            if (cbUmlaute.Checked)
+                sZeichenSatz = sZeichenSatz + sPropertyUmlauteSettings;
+
+            if (cbSatzzeichen.Checked)
+                sZeichenSatz = sZeichenSatz + sPropertySatzzeichenSettings;
+
+            if (cbZahlen.Checked)
+                sZeichenSatz = sZeichenSatz + sPropertyZahlenSettings;
+
+            return sZeichenSatz;
+        }
+
+        #endregion
+
+        #region TextAndMode
+
+        public string TextAndMode()
+        {
+            string sGruppe = "", sCall = "", sAkzHTML = "";
+            string[] sB, sC;
+            string sV, sT, sS, fHelp, sHelp;
+
+            sSaveMorse1 = "";   //clear new start
+
+            if (rbModeGruppen.Checked)
+            {
+                sGruppe = GenerateGruppe();
+            }
+            else if (rbModeCall.Checked)
+            {
+                sPrefCountryKontiStdCall = GenerateCall();
+                sB = sPrefCountryKontiStdCall.Split(new char[] { '-' });
+                sGruppe = sB[4];
+            }
+            else if (rbModeAkz.Checked)
+            {
+                strAKZ = GenerateAkz();
+
+                if (!strAKZ.Contains("\t\t"))
+                {
+                    if (language)
+                        MessageBox.Show("Proof the string in the file AkzE.txt!" +
+                                         "\nIt must have after the AKZ 2 TAPS" +
+                                          "\nand a answer." + "\nStop the programm!",
+                                               "Error!", MessageBoxButtons.OK);
+                    else MessageBox.Show("Prüfe den String im File AkzD.txt!\nEs muss nach dem AKZ 2 TABS haben und eine Antwort!\nStope das Programm!",
+                                               "Error!", MessageBoxButtons.OK);
+
+                    strAKZ = "ERROR" + "\t\t" + "String error!";
+                    timer1.Stop();
+                    StopThread();
+                }
+
+                sGruppe = strAKZ.Substring(0, strAKZ.IndexOf('\t'));
+                sAkzHTML = strAKZ.Remove(0, sGruppe.Length + 2);
+                textBoxAkz.Text = "(" + sGruppe + ") " + sAkzHTML;
+            }
+            else if (rbModeKontest.Checked)
+            {
+                sC = new string[Convert.ToInt32(nStat)];
+                for (int i = 0; i < nStat; i++)
+                {
+                    sCall = GenerateCall();
+                    sC[i] = sCall;
+                    sB = sC[i].Split(new char[] { '-' });
+                    sGruppe = sGruppe + sB[4] + '-';
+                }
+                sGruppe = sGruppe.TrimEnd('-');
+                int nMaxVol,nMinSpeed,nMaxSpeed;
+                nMaxVol = tbarVolume.Value;
+
+                //löschen, damit kein Datenschrott drin steht
+                for (int i = 0; i < sM.Length; i++)
+                {
+                    sM[i] = "";
+                }
+
+                sGruppe = sGruppe.TrimEnd('-');
+                sB = sGruppe.Split(new char[] { '-' });
+                sGruppe = "";
+
+                for (int j = 0; j < sB.Length; j++)
+                {
+                    sV = "v" + Convert.ToString(nMaxVol * rnd.Next(40, 100) / 100);
+                    sT = "-t" + Convert.ToString(ChangeTon(j));
+                    nMinSpeed = Convert.ToInt32(nSpeed - (nSpeed / 100) * ncBpmKontVar.Value);
+                    nMaxSpeed = Convert.ToInt32(nSpeed + (nSpeed / 100) * ncBpmKontVar.Value);
+                    sS = "-s" + Convert.ToString(rnd.Next(nMinSpeed, nMaxSpeed));
+
+                    sHelp = sV + sT + sS + "-";
+                    sM[j] = sB[j] + "-" + sV + sT + sS;
+                    fHelp = sGruppe + sB[j] + "-" + sHelp + '_';
+                    sGruppe = fHelp;
+                }
+                sGruppe = sGruppe.TrimEnd('-');
+            }
+            else if (rbModeText.Checked)
+            {
+                if (tbTexteingabe.Text != "")
+                {
+                    sSaveMorse1 = tbTexteingabe.Text;
+                }
+            }
+            else if (rbModeTastenCheck.Checked)
+            {
+                nRep = 0;
+                sGruppe = tbEingabe.Text;
+            }
+            else if (rbModeLektion.Checked)
+            {
+                sGruppe = OnLesson();
+            }
+            else if (rbModeQSOgen.Checked)
+            {
+                nRep = 1;
+                sGruppe = GenQSO();
+            }
+            else if (rbModeTEXTgen.Checked)
+            {
+                sGruppe = GenTEXT();
+            }
+
+            sGruppe = sGruppe.Replace(" ", "±");
+
+            return sGruppe;
+        }
+
+        #endregion
+
+        #region GenerateMorseSound(SongWriter writer, string sCode, int thrd)
+
+        public void GenerateMorseSound(SongWriter writer, string sCode, int thrd,
+                                            string sMorse, int nStationen)
+        {
+            decimal f = 333;
+            string s;
+            int nLen;
+
+            //für kontest
+            string[] sA, sKO;
+            string[] nStat = new string[nStationen];
+            short[] nVol = new short[nStationen];
+            string[] nTon = new string[nStationen];
+            float[] n_Ton = new float[nStationen];
+            string[] nSpeed = new string[nStationen];
+            decimal[] nWpm = new decimal[nStationen];
+            decimal[] Punkt = new decimal[nStationen];
+            decimal[] Strich = new decimal[nStationen];
+            decimal[] Wort = new decimal[nStationen];
+            decimal[] Space = new decimal[nStationen];
+            float fTone;
+
+            fTone = tone1;         //für audioindex wegen transport
+
+            //für kontest und qso_gen
+            if (rbModeKontest.Checked)
+            {
+                int nVolume = 32700; //volume higher because of audioindex low level
+                double dVol = 0;
+                string sOut = "";
+
+                //wenn "t" im string ist, kann weiter gefarbeitet werden
+                if (sMorse.Contains("t"))
+                {
+                    if (rbModeKontest.Checked)
+                    {
+                        sMorse = sMorse2;
+                    }
+
+                    sKO = sMorse.Split(new char[] { '-' });
+                    nStationen = sKO.Length / 4;
+                    for (int i = 0; i < nStationen; i++)
+                    {
+                        nStat[i] = sKO[(i * 4) + 1].ToString();
+                        sOut = nStat[i].ToString();
+                        sOut = sOut.Remove(0, 1);
+                        dVol = Convert.ToInt32(sOut) * 0.01;
+                        nVol[i] = Convert.ToInt16(dVol * nVolume);
+
+                        nTon[i] = sKO[(i * 4) + 2].ToString();
+                        sOut = nTon[i].ToString();
+                        sOut = sOut.Remove(0, 1);
+                        n_Ton[i] = float.Parse(sOut, System.Globalization.NumberStyles.Float);
+
+                        nSpeed[i] = sKO[(i * 4) + 3].ToString();
+                        sOut = nSpeed[i].ToString();
+                        sOut = sOut.Remove(0, 1);
+                        nWpm[i] = Convert.ToDecimal(sOut);
+                    }
+
+                    for (int i = 0; i < nStationen; i++)
+                    {
+                        Punkt[i] = t60 / nWpm[i] / f;
+                        Strich[i] = Punkt[i] * 3;
+                        Wort[i] = Punkt[i] * 7;
+                        Space[i] = Punkt[i] * ncSpace.Value;
+                    }
+                }
+            }
+
+            //2 kontest, 3 qso generator...
+            if (thrd == 2 && sMorse == "k")
+            {
+                thrd = 1;
+                fTone = fTone + 44;
+            }
+
+            //Antwort Soundauswertung
+            decimal xPunkt = Convert.ToDecimal(tbPunkt.Text),
+                xStrich = Convert.ToDecimal(tbStrich.Text),
+                xWort = Convert.ToDecimal(tbWort.Text),
+                xSpace = Convert.ToDecimal(tbSpace.Text);
+
+            if (punkt == 0)
+                punkt = Convert.ToDecimal(tbPunkt.Text);
+
+            //calc tics of 333 / WPM
+            xPunkt = punkt / f;
+            xStrich = 3 * punkt / f;
+            xWort = 3 * punkt / f;
+            xSpace = 3 * punkt / f;
+
+
+            if (sCode.IndexOf(" ") < sCode.Length)
+                sCode += "$$$";
+
+            space = punkt * ncSpace.Value;
+
+            //for answer and one Station.
+            if (thrd == 1)
+            {
+                writer.CurrentBeat = 0;       //CyclePosition
+
+                for (int i = 0; i < sCode.Length; i++)
+                {
+                    if (sCode[i] == '.')
+                        writer.AddNote(fTone, Convert.ToDouble(xPunkt));
+                    else if (sCode[i] == '-')
+                        writer.AddNote(fTone, Convert.ToDouble(xStrich));
+                    else if (sCode[i] == '±')
+                        writer.AddRest(Convert.ToDouble(xWort));
+                    else if (sCode[i] == '$')
+                        writer.AddRest(Convert.ToDouble(xSpace));
+
+                    if (sCode[i] != '!') //als Endezeichen, mußes noch die +1 Punkt enstehen...
+                        writer.AddRest(Convert.ToDouble(xPunkt));
+                }
+                writer.AddRest(Convert.ToDouble(2 * xStrich));
+            }
+
+            //for more stations
+            if (thrd == 2 && rbModeKontest.Checked)
+            {
+                sA = sCode.Split(new char[] { 't' });
+                writer.CurrentBeat = 0;
+
+                for (int i = 0; i < sA.Length; i++)
+                {
+                    writer.DefaultVolume = nVol[i];
+                    s = sA[i].ToString();
+                    nLen = s.Length;
+
+                    for (int j = 0; j < nLen; j++)
+                    {
+                        if (s[j] == '.')
+                            writer.AddNote(n_Ton[i], Convert.ToDouble(Punkt[i]));
+                        else if (s[j] == '-')
+                            writer.AddNote(n_Ton[i], Convert.ToDouble(Strich[i]));
+                        else if (s[j] == '±')
+                            writer.AddRest(Convert.ToDouble(Wort[i]));
+                        else if (s[j] == '$')
+                            writer.AddRest(Convert.ToDouble(Space[i]));
+
+                        if (s[j] != '!')//als Endezeichen, mußes noch die +1 Punkt enstehen...
+                            writer.AddRest(Convert.ToDouble(Punkt[i]));
+                    }
+                    writer.CurrentBeat = rnd.Next(0, 12);
+                }
+            }
+        }
+
+        #endregion
+
+        #region GenerateGruppe()
+
+        public string GenerateGruppe()
+        {
+            string sResult = "";
+            int nMax;
+            Random rnd = new Random();
+
+            if (cbZeichenAnhaengen.Checked && sZeichenSatz.Length + sZusatzGruppe.Length < 255 && sZusatzGruppe.Length != 0)
+                sZeichenSatz = sZeichenSatz + sZusatzGruppe;
+
+            for (int i = 0; i < ncAnzGruppen.Value; i++)
+            {
+                nMax = rnd.Next(0, sZeichenSatz.Length);
+                sResult = sResult + sZeichenSatz[nMax];
+            }
+            return sResult;
+        }
+
+        #endregion
+
+        #region GenerateAkz()
+
+        public string GenerateAkz()
+        {
+            int rndNumber;
+            Random rnd = new Random();
+
+            rndNumber = rnd.Next(0, listAkz.Count - 1);
+
+            string[] aHelpA;
+            aHelpA = listAkz.ToArray();
+            strAKZ = aHelpA[rndNumber];
+
+            return strAKZ;
+        }
+
+        #endregion
+
+        #region Generate Call-Sign MorseCode
+
+        public string GenerateCall()
+        {
+            string sResult = "";
+            string CallSign;
+            string rest;
+            int nRnd,nIndex;
+            char c1, c2, c3, c4, c5;
+            int nMax, nHelp;
+            string[] sA;
+            string sKontinent="";
+
+            for (int i = 0; i < sPropertyKontinentSettings.Length; i++)
+            {
+                if (sPropertyKontinentSettings[i] == 'A')
+                    sKontinent = sKontinent + "AF ";
+                if (sPropertyKontinentSettings[i] == 'I')
+                    sKontinent = sKontinent + "AS ";
+                if (sPropertyKontinentSettings[i] == 'E')
+                    sKontinent = sKontinent + "EU ";
+                if (sPropertyKontinentSettings[i] == 'N')
+                    sKontinent = sKontinent + "NA ";
+                if (sPropertyKontinentSettings[i] == 'O')
+                    sKontinent = sKontinent + "OC ";
+                if (sPropertyKontinentSettings[i] == 'S')
+                    sKontinent = sKontinent + "SA ";
+            }
+
+            bool KontFound = false;
+
+            do
+            {
+                nRnd = rnd.Next(1, listStdPref.Count - 1);
+                CallSign = listStdPref[nRnd];
+                sResult = CallSign;
+                string[] s = CallSign.Split(new char[] { '-' });
+                CallSign = s[3];
+                if (sKontinent.Contains(s[2]))
+                    KontFound = true;
+            } while (!KontFound);
+
+            nRnd = rnd.Next(0, 9);
+            nIndex = CallSign.IndexOf("/");
+
+            if (CallSign.Length == 1)
+            {
+                c1 = CallSign[0];
+
+                if (Char.IsNumber(c1))
+                {
+                    CallSign = CallSign + sPropertyZahlenSettings[nRnd];
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+            }
+            else if (CallSign.Length == 2)
+            {
+                c1 = CallSign[0];
+                c2 = CallSign[1];
+
+                if (Char.IsLetter(c1) && Char.IsLetter(c2))
+                {
+                    CallSign = CallSign + sPropertyZahlenSettings[nRnd];
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsNumber(c2))
+                {
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsNumber(c1) && Char.IsLetter(c2))
+                {
+                    CallSign = CallSign + sPropertyZahlenSettings[nRnd];
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+            }
+            // 2 plus 1
+            else if (CallSign.Length == 3)
+            {
+                c1 = CallSign[0];
+                c2 = CallSign[1];
+                c3 = CallSign[2];
+
+                if (Char.IsLetter(c1) && Char.IsLetter(c2) && Char.IsLetter(c3))
+                {
+                    CallSign = "";
+                }
+                else if (CallSign == "3DA")
+                {
+                    CallSign = CallSign + sPropertyZahlenSettings[nRnd];
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsNumber(c1) && Char.IsLetter(c2) && Char.IsNumber(c3))
+                {
+                    nMax = maxGen(-2);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsNumber(c2) && Char.IsLetter(c3))
+                {
+                    nMax = maxGen(12);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsLetter(c2) && Char.IsNumber(c3))
+                {
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsNumber(c2) && Char.IsNumber(c3))
+                {
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+            }
+
+            // 3 plus 1 and OM/K
+            else if (CallSign.Length == 4)
+            {
+                c1 = CallSign[0];
+                c2 = CallSign[1];
+                c3 = CallSign[2];
+                c4 = CallSign[3];
+
+                if (Char.IsLetter(c1) && Char.IsDigit(c2) && c3 == '/' && Char.IsLetter(c4))
+                {
+                    rest = CallSign.Substring(CallSign.Length - 2, 2);
+                    nMax = maxGen(13);
+                    CallSign = CallSign.Substring(0, 1) + sPropertyZahlenSettings[nRnd]
+                        + maxB(nMax) + rest;
+                }
+                else if (Char.IsLetter(c1) && Char.IsLetter(c2) && c3 == '/' && Char.IsLetter(c4))
+                {
+                    rest = CallSign.Substring(CallSign.Length - 2, 2);
+                    nMax = maxGen(13);
+                    CallSign = CallSign.Substring(0, 2) + sPropertyZahlenSettings[nRnd]
+                        + maxB(nMax) + rest;
+                }
+                else if (Char.IsNumber(c1) && Char.IsLetter(c2) && c3 == '/' && Char.IsLetter(c4))
+                {
+                    rest = CallSign.Substring(CallSign.Length - 2, 2);
+                    nMax = maxGen(13);
+                    CallSign = CallSign.Substring(0, 2) + sPropertyZahlenSettings[nRnd]
+                        + maxB(nMax) + rest;
+                }
+                else if (Char.IsLetter(c1) && Char.IsNumber(c2) && Char.IsLetter(c3) && Char.IsLetter(c4))
+                {
+                    nMax = maxGen(1);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsLetter(c2) && Char.IsNumber(c3) && Char.IsLetter(c4))
+                {
+                    nMax = maxGen(2);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsNumber(c1) && Char.IsLetter(c2) && Char.IsNumber(c3) && Char.IsLetter(c4))
+                {
+                    nMax = maxGen(2);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsLetter(c2) && Char.IsNumber(c3) && Char.IsNumber(c4))
+                {
+                    nMax = maxGen(13);
+                    CallSign = CallSign + maxB(nMax);
+                }
+                else if (Char.IsLetter(c1) && Char.IsNumber(c2) && Char.IsNumber(c3) && Char.IsLetter(c4))
+                {
+                    nMax = maxGen(2);
+                    CallSign = CallSign + maxB(nMax);
+                }
+            }
+            //only if ExNat/K
+            else if (CallSign.Length == 5 && CallSign.Contains("/"))
+            {
+                c1 = CallSign[0];
+                c2 = CallSign[1];
+                c3 = CallSign[2];
+                c4 = CallSign[3];
+                c5 = CallSign[4];
+
+                if (Char.IsLetter(c1) && Char.IsLetter(c2) && Char.IsNumber(c3)
+                    && c4 == '/' && Char.IsLetter(c5))
+                {
+                    rest = CallSign.Substring(CallSign.Length - 2, 2);
+                    nMax = maxGen(13);
+                    CallSign = CallSign.Substring(0,3);
+                    CallSign = CallSign + maxB(nMax);
+                    CallSign = CallSign + rest;
+                }
+                else if (Char.IsNumber(c1) && Char.IsLetter(c2) && Char.IsNumber(c3)
+               && c4 == '/' && Char.IsLetter(c5))
+                {
+                    rest = CallSign.Substring(CallSign.Length - 2, 2);
+                    nMax = maxGen(13);
+                    CallSign = CallSign.Substring(0, 3) + maxB(nMax) + rest;
+                }
+            }
+
+            // delete /P, /M, /number, if not exNat
+            nHelp = CallSign.IndexOf("/");
+
+            if (nHelp >= 2 && nIndex != 2)  //nIndex ist der wert nach der AufteilungCall.
+            {
+                sA = CallSign.Split(new char[] { '/' });
+
+                if (sA[1].Length == 1)
+                {
+                    if (!(sA[1] == "P") && !(sA[1] == "M") && !(sA[1] == "0") && !(sA[1] == "1")
+                        && !(sA[1] == "2") && !(sA[1] == "3") && !(sA[1] == "4")
+                        && !(sA[1] == "5") && !(sA[1] == "6") && !(sA[1] == "7")
+                        && !(sA[1] == "8") && !(sA[1] == "9"))
+                        CallSign = sA[0];
+                }
+                else if (sA[1].Length == 2)
+                {
+                    if (!sA[1].Contains("MM") && !sA[1].Contains("AM"))
+                        CallSign = sA[0];
+                }
+                else if (sA[1].Length > 2)
+                {
+                    CallSign = sA[0];
+                }
+            }
+
+            //3 Zeichen gleich, zwei Zeichen weg
+            for (int i = 3; i < CallSign.Length - 3; i++)
+            {
+                if (CallSign.Length > 6)
+                {
+                    string r1 = CallSign[i].ToString();
+                    string r2 = CallSign[(i + 1)].ToString();
+                    string r3 = CallSign[(i + 2)].ToString();
+                    string r = r1 + r2 + r3;
+                    if (CallSign[i].ToString() == CallSign[(i + 1)].ToString() &&
+                        CallSign[i].ToString() == CallSign[(i + 2)].ToString())
+                        CallSign = CallSign.Remove(i, 2);
+                }
+            }
+
+            return sResult + "-" + CallSign;
+        }
+
+        #endregion
+
+        #region Function maxGen and maxB
+
+        public int maxGen(int k)    //for generate a number
+        {
+            Random rnd = new Random();
+            int nHi = 32767;
+            int nRnd= rnd.Next(1, nHi);
+
+            if (k == 1)
+            {
+                if (nRnd < nHi * 0.15)
+                    nRnd = 0;
+                else if (nRnd <= nHi)
+                    nRnd = 1;
+            }
+            else if (k == 2)
+            {
+                if (nRnd < nHi * 0.05)
+                    nRnd = 0;
+                else if (nRnd < nHi * 0.2)
+                    nRnd = 1;
+                else if (nRnd <= nHi)
+                    nRnd = 2;
+            }
+            else if (k == 3)
+            {
+                if (nRnd < nHi * 0.01)
+                    nRnd = 0;
+                else if (nRnd < nHi * 0.05)
+                    nRnd = 1;
+                else if (nRnd < nHi * 0.25)
+                    nRnd = 2;
+                else if (nRnd <= nHi)
+                    nRnd = 3;
+            }
+            else if (k == 12)
+            {
+                if (nRnd < nHi * 0.2)
+                    nRnd = 1;
+                else if (nRnd <= nHi)
+                    nRnd = 2;
+            }
+            else if (k == 13)
+            {
+                if (nRnd < nHi * 0.05)
+                    nRnd = 1;
+                else if (nRnd < nHi * 0.2)
+                    nRnd = 2;
+                else if (nRnd <= nHi)
+                    nRnd = 3;
+            }
+
+            if (nRnd > 3)
+                nRnd = 3;
+
+            return nRnd;
+        }
+
+        public string maxB(int nMax)
+        {
+            int nNumber = sPropertyBuchstabenSettings.Length;
+            string sOut = "";
+            int nRnd;
+            Random rnd = new Random();
+
+            for (int i = 1; i <= nMax; i++)
+            {
+                nRnd = rnd.Next(1, nNumber - 1);
+                sOut = sOut + sPropertyBuchstabenSettings[nRnd];
+            }
+
+            return sOut;
+        }
+
+        #endregion
+
+        #region ModeText()
+
+        private string GenTEXT()
+        {
+            string chr = "";
+            string[] sA = listTEXT.ToArray();
+            if (tPos < sA.Length)
+                chr = sA[tPos];
+
+            tPos++;
+
+            chr = chr.ToLower();
+
+            return chr;
+        }
+
+        #endregion
+    }
+}
