@@ -1042,5 +1042,336 @@ namespace Cw4all
         }
 
         #endregion
+
+        #region Datendateien
+
+        // Datendatei neben dem Programm zeilenweise einlesen
+        private string[] LeseDatei(string sName)
+        {
+            return File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sName));
+        }
+
+        // Abkürzungen der aktuellen Sprache: AkzE.txt englisch, AkzD.txt deutsch
+        private void LadeAkz()
+        {
+            listAkz.Clear();
+            listAkz.AddRange(LeseDatei(language ? "AkzE.txt" : "AkzD.txt"));
+        }
+
+        #endregion
+
+        #region ErzeugeMorseWav(string sText, int nKey, int nNum)
+
+        // Text kodieren und mit GenerateMorseSound als WAV erzeugen (180 Schläge je Minute = 333 ms)
+        public MemoryStream ErzeugeMorseWav(string sText, int nKey, int nNum)
+        {
+            MemoryStream wav = new MemoryStream();
+            SongWriter writer = new SongWriter(wav, 180);
+
+            writer.DefaultVolume = soundVol;
+            GenerateMorseSound(writer, CPlayMorse.Kodieren(sText, nKey), nKey, sText, nNum);
+            writer.Close();
+            wav.Position = 0;
+
+            return wav;
+        }
+
+        #endregion
+
+        #region playRogerSound(string s)
+
+        // Roger-Beep nach richtiger Eingabe: "r" Station 1, "k" Kontest mit höherem Ton
+        private bool playRogerSound(string s)
+        {
+            simpleSound = new System.Media.SoundPlayer(ErzeugeMorseWav(s, s == "k" ? 2 : 1, Convert.ToInt32(nStat)));
+            simpleSound.PlaySync();
+
+            return true;
+        }
+
+        #endregion
+
+        #region Ton und Lautstärke
+
+        // Tonleiter der Tonhöhe 1 ... 12: A4 B4 C5 D5 E5 F5 G5 A5 B5 C6 D7 E7
+        float[] fTonleiter = { 440.000f, 493.883f, 523.251f, 587.330f, 659.255f, 698.456f,
+                               783.991f, 880.000f, 987.767f, 1046.502f, 2349.318f, 2637.020f };
+
+        private void tbarTone_Scroll(object sender, EventArgs e)
+        {
+            tone1 = fTonleiter[tbarTone.Value - 1];
+        }
+
+        private void tbarVolume_ValueChanged(object sender, EventArgs e)
+        {
+            soundVol = Convert.ToInt16(tbarVolume.Value * 100);
+        }
+
+        // Ton der Kontest-Station j: j Stufen über dem gewählten Ton, ringsum
+        private float ChangeTon(int j)
+        {
+            return fTonleiter[(tbarTone.Value - 1 + j) % fTonleiter.Length];
+        }
+
+        #endregion
+
+        #region Geschwindigkeit
+
+        // Zeichenlängen in ms aus der Geschwindigkeit in BPM
+        private void AnzeigeBpmWerte(decimal nSpeed)
+        {
+            punkt = t60 / nSpeed;
+            strich = 3 * punkt;
+            wort = 7 * punkt;
+            space = punkt * ncSpace.Value;
+
+            tbPunkt.Text = punkt.ToString("F2");
+            tbStrich.Text = strich.ToString("F2");
+            tbWort.Text = wort.ToString("F2");
+            tbSpace.Text = space.ToString("F2");
+        }
+
+        private void ncBpm_ValueChanged(object sender, EventArgs e)
+        {
+            nSpeed = ncBpm.Value;
+            AnzeigeBpmWerte(nSpeed);
+            sliderBPM.Value = Convert.ToInt32(nSpeed);
+        }
+
+        private void sliderBPM_Scroll(object sender, EventArgs e)
+        {
+            ncBpm.Value = sliderBPM.Value;
+        }
+
+        // nach n-Zeichen: unter % Richtig langsamer, sonst schneller um ±BPM%
+        private void SteigernBPM()
+        {
+            if (nProzentCounter < nZeichen.Value)
+                return;
+
+            int nProzent = nRichtig + nFalsch == 0 ? 0 : 100 * nRichtig / (nRichtig + nFalsch);
+            sliderProzent.Value = nProzent;
+
+            decimal nFaktor = nProzent < ncProzFehler.Value ? 1 - ncBpmSteigerung.Value / 100 : 1 + ncBpmSteigerung.Value / 100;
+            ncBpm.Value = Math.Max(ncBpm.Minimum, Math.Min(ncBpm.Maximum, Math.Round(ncBpm.Value * nFaktor)));
+
+            nProzentCounter = 0;
+        }
+
+        #endregion
+
+        #region HTML-Anzeige
+
+        // Kopf der Ergebnisseite: g richtig (grün), r falsch (rot), b gesendeter Text
+        private string HTMLKopf()
+        {
+            return "<html><head><meta charset=\"utf-8\"><style>#g {color:green} #r {color:red} #b {color:blue}"
+                + (cbGross.Checked ? " body {text-transform:uppercase}" : "") + "</style></head><body>\n";
+        }
+
+        private void HTMLScriptDefault()
+        {
+            File.WriteAllText("DHTML.html", HTMLKopf() + "</body></html>");
+            webBrowser1.Navigate(Path.GetFullPath("DHTML.html"));
+        }
+
+        // Ergebnis anhängen, nur die letzten ncZeilen zeigen; Wort(Line): eine Zeile je Ergebnis
+        private void HTMLUpdate(string s)
+        {
+            string sSeite = HTMLKopf();
+
+            listHTML.Add(s);
+            while (listHTML.Count > ncZeilen.Value)
+                listHTML.RemoveAt(0);
+
+            foreach (string sErgebnis in listHTML)
+                sSeite += cbWort.Checked ? "<div>" + sErgebnis + "</div>\n" : "<span>" + sErgebnis + "</span> \n";
+
+            File.WriteAllText("DHTML.html", sSeite + "</body></html>");
+            webBrowser1.Navigate(Path.GetFullPath("DHTML.html"));
+        }
+
+        // Ergebnisfläche füllt das Fenster unter dem Menü, erneut: zurück
+        private void toolStripMenuItemBigScreen_Click(object sender, EventArgs e)
+        {
+            webBrowser1.Dock = webBrowser1.Dock == DockStyle.Fill ? DockStyle.None : DockStyle.Fill;
+        }
+
+        #endregion
+
+        #region Zeichensatz-Einstellungen
+
+        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            DlgProperty dlgProperty = new DlgProperty();
+
+            dlgProperty.Buchstaben = sPropertyBuchstabenSettings;
+            dlgProperty.Umlaute = sPropertyUmlauteSettings;
+            dlgProperty.Satzzeichen = sPropertySatzzeichenSettings;
+            dlgProperty.Zahlen = sPropertyZahlenSettings;
+            dlgProperty.Kontinent = sPropertyKontinentSettings;
+
+            if (dlgProperty.ShowDialog(this) != DialogResult.OK)
+                return;
+
+            sPropertyBuchstabenSettings = pData[0] = dlgProperty.Buchstaben;
+            sPropertyZahlenSettings = pData[1] = dlgProperty.Zahlen;
+            sPropertyUmlauteSettings = pData[2] = dlgProperty.Umlaute;
+            sPropertySatzzeichenSettings = pData[3] = dlgProperty.Satzzeichen;
+            sPropertyKontinentSettings = pData[4] = dlgProperty.Kontinent;
+
+            GetZeichenSatz();
+            pData.Speichern();
+        }
+
+        #endregion
+
+        #region Lektion und QSOgen
+
+        private void toolStripMenuItemL1_Click(object sender, EventArgs e) { WaehleLektion(1); }
+        private void toolStripMenuItemL2_Click(object sender, EventArgs e) { WaehleLektion(2); }
+        private void toolStripMenuItemL3_Click(object sender, EventArgs e) { WaehleLektion(3); }
+        private void toolStripMenuItemL4_Click(object sender, EventArgs e) { WaehleLektion(4); }
+        private void toolStripMenuItemL5_Click(object sender, EventArgs e) { WaehleLektion(5); }
+        private void toolStripMenuItemL6_Click(object sender, EventArgs e) { WaehleLektion(6); }
+        private void toolStripMenuItemL7_Click(object sender, EventArgs e) { WaehleLektion(7); }
+        private void toolStripMenuItemL8_Click(object sender, EventArgs e) { WaehleLektion(8); }
+        private void toolStripMenuItemL9_Click(object sender, EventArgs e) { WaehleLektion(9); }
+        private void toolStripMenuItemL10_Click(object sender, EventArgs e) { WaehleLektion(10); }
+        private void toolStripMenuItemL11_Click(object sender, EventArgs e) { WaehleLektion(11); }
+        private void toolStripMenuItemL12_Click(object sender, EventArgs e) { WaehleLektion(12); }
+
+        // nLekCount: Index der gewählten Lektion in m_List_Lektion
+        private void WaehleLektion(int nLektion)
+        {
+            nLekCount = nLektion - 1;
+            rbModeLektion.Checked = true;
+        }
+
+        // ncAnzGruppen Zufallszeichen der gewählten Lektion
+        private string OnLesson()
+        {
+            string sLektion = m_List_Lektion[nLekCount], sResult = "";
+
+            for (int i = 0; i < ncAnzGruppen.Value; i++)
+                sResult = sResult + sLektion[rnd.Next(0, sLektion.Length)];
+
+            return sResult;
+        }
+
+        private void toolStripMenuItem1QSOGEN_Click(object sender, EventArgs e)
+        {
+            rbModeQSOgen.Checked = true;
+        }
+
+        // zufällige QSO-Vorlage, <CALL> aus GenerateCall, die übrigen Tags aus listTAGgen ("<TAG> Wert")
+        private string GenQSO()
+        {
+            string sQso = listQSOgen[rnd.Next(0, listQSOgen.Count)];
+
+            sQso = sQso.Replace("<CALL>", GenerateCall().Split('-')[4]);
+
+            foreach (string sZeile in listTAGgen)
+            {
+                string sTag = sZeile.Substring(0, sZeile.IndexOf(' '));
+
+                if (sQso.Contains(sTag))
+                {
+                    List<string> listWerte = listTAGgen.FindAll(z => z.StartsWith(sTag + " "));
+                    sQso = sQso.Replace(sTag, listWerte[rnd.Next(0, listWerte.Count)].Substring(sTag.Length + 1));
+                }
+            }
+
+            return sQso;
+        }
+
+        #endregion
+
+        #region Textdatei (TEXTgen)
+
+        private void buttonTextfile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlgDatei = new OpenFileDialog();
+            dlgDatei.Filter = "Textdateien (*.txt)|*.txt|Alle Dateien (*.*)|*.*";
+
+            if (dlgDatei.ShowDialog(this) == DialogResult.OK)
+                LeseTextDatei(dlgDatei.FileName);
+        }
+
+        // Wörter der Datei für GenTEXT, von vorn
+        private void LeseTextDatei(string sDatei)
+        {
+            listTEXT.Clear();
+            listTEXT.AddRange(File.ReadAllText(sDatei).Split(new char[] { ' ', '\t', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            tPos = 0;
+            rbModeTEXTgen.Checked = true;
+        }
+
+        #endregion
+
+        #region Moduswechsel und Eingabe
+
+        private void rbModeGruppen_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+        private void rbModeCall_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+        private void rbModeAkz_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+        private void rbModeKontest_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+        private void rbModeText_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+        private void rbModeTastenCheck_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+        private void rbModeLektion_CheckedChanged(object sender, EventArgs e) { ModusWechsel(); }
+
+        // offene Wiederholung des alten Modus verwerfen, Beschriftung des Eingabefeldes
+        private void ModusWechsel()
+        {
+            sSaveMorse1 = sSaveMorse2 = "";
+            labelEingabeText.Text = rbModeCall.Checked ? "Prefix - Land- Kontinent" : "Eingabe Text";
+        }
+
+        // löschen mit ESC
+        private void tbEingabe_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Escape)
+            {
+                tbEingabe.Text = "";
+                e.Handled = true;
+            }
+        }
+
+        private void tbEingabe_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cbNoise_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region Menü: Sprache, About, Hilfe
+
+        // Deutsch <-> Englisch: Faktor fWpm, Abkürzungsdatei, Einheit BPM/WPM
+        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        {
+            language = !language;
+            fWpm = language ? 5 : 1;
+            LadeAkz();
+            groupBox6.Text = language ? "WPM" : "BPM";
+        }
+
+        private void toolStripMenuItemAbout_Click(object sender, EventArgs e)
+        {
+            dlgAbout.ShowDialog(this);
+        }
+
+        private void indexToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, helpProvider1.HelpNamespace, HelpNavigator.Index);
+        }
+
+        private void verzeichnisToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Help.ShowHelp(this, helpProvider1.HelpNamespace, HelpNavigator.TableOfContents);
+        }
+
+        #endregion
     }
 }

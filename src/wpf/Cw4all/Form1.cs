@@ -382,6 +382,27 @@ namespace Cw4all
             m_EventThreadStopped = new ManualResetEvent(false);
             m_EventStopThread_2 = new ManualResetEvent(false);
             m_EventThreadStopped_2 = new ManualResetEvent(false);
+
+            // Zeichensätze und Kontinente aus den gespeicherten Einstellungen
+            pData = new CPersist(strSer);
+            sPropertyBuchstabenSettings = pData[0];
+            sPropertyZahlenSettings = pData[1];
+            sPropertyUmlauteSettings = pData[2];
+            sPropertySatzzeichenSettings = pData[3];
+            sPropertyKontinentSettings = pData[4];
+
+            // Datendateien: Prefixe, Abkürzungen, Lektionen, QSO-Vorlagen und Tags
+            listStdPref.AddRange(LeseDatei("Kontest.txt"));
+            LadeAkz();
+            m_List_Lektion.AddRange(LeseDatei("Lektion.txt"));
+            listQSOgen.AddRange(LeseDatei("QSOgen.txt"));
+            listTAGgen.AddRange(LeseDatei("TAGgen.txt"));
+
+            // leere Ergebnisseite, damit START sie vorfindet
+            HTMLScriptDefault();
+
+            this.FormClosed += new FormClosedEventHandler(MainForm_Closed);
+            timer1.Start();
         }
 
         private void btStart_Click(object sender, EventArgs e)

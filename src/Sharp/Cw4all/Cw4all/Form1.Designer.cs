@@ -1459,7 +1459,7 @@ namespace Cw4all
             this.toolStripMenuItemEXIT.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItemEXIT.Image")));
             this.toolStripMenuItemEXIT.Name = "toolStripMenuItemEXIT";
             this.toolStripMenuItemEXIT.Size = new System.Drawing.Size(28, 20);
-            this.toolStripMenuItemEXIT.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItemEXIT.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // tbZeit
             // 
