@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+using static Cw4all.Tests.Hilfe;
+
+namespace Cw4all.Tests
+{
+    // jeder Modus über TextAndMode mit den mitgelieferten Datendateien
+    [Collection("Programm")]
+    public class ModusTests
+    {
+        static string Modus(Form1 f, string radio)
+        {
+            Ui(() => Feld<RadioButton>(f, radio).Checked = true);
+            return Ui(() => (string)Rufe(f, "TextAndMode"));
+        }
+
+        [Fact]
+        public void Gruppen_ZeichenAusDemGewaehltenSatz()
+        {
+            Form1 f = NeuesForm();
+            Ui(() => Feld<NumericUpDown>(f, "ncAnzGruppen").Value = 5);
+            Ui(() => Feld<CheckBox>(f, "cbZahlen").Checked = false);
+            string gruppe = Modus(f, "rbModeGruppen");
+            Assert.Matches("^[A-Z]{5}$", gruppe);
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void Call_RufzeichenDesKontinents_RichtigZeigtPrefixLandKontinent()
+        {
+            Form1 f = NeuesForm();
+            Setze(f, "sPropertyKontinentSettings", "O");
+            string call = Modus(f, "rbModeCall");
+            string[] daten = Feld<string>(f, "sPrefCountryKontiStdCall").Split('-');
+            Assert.Equal("OC", daten[2]);
+            Assert.StartsWith(daten[3], call);
+
+            // mit Wiederholungen bleibt die Anzeige stehen
+            Ui(() => Feld<CheckBox>(f, "cbRepeat").Checked = true);
+            Setze(f, "nRep", 2);
+            Setze(f, "sMorse1", call);
+            Ui(() => Feld<TextBox>(f, "tbEingabe").Text = call);
+            Ui(() => Rufe(f, "ThreadFinished1"));
+            Assert.Equal(daten[0] + "_" + daten[1] + "_OC", Ui(() => Feld<TextBox>(f, "tbTexteingabe").Text));
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void Akz_AbkuerzungMitBedeutungAusAkzD()
+        {
+            Form1 f = NeuesForm();
+            string akz = Modus(f, "rbModeAkz");
+            string zeile = File.ReadAllLines("AkzD.txt").Single(z => z.StartsWith(akz + "\t\t"));
+            Assert.Equal("(" + akz + ") " + zeile.Substring(akz.Length + 2), Ui(() => Feld<TextBox>(f, "textBoxAkz").Text));
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void Kontest_JedesGetippteRufzeichenZaehltAlsQso()
+        {
+            Form1 f = NeuesForm();
+            Setze(f, "nStat", 3);
+            Modus(f, "rbModeKontest");
+            string[] stationen = Feld<string[]>(f, "sM").Where(x => x != "").ToArray();
+            string call = stationen[1].Split('-')[0];
+            Assert.Matches("^[A-Z0-9]{3,}$", call);
+            Setze(f, "sMorse2", string.Join("-", stationen));
+            Ui(() => Feld<TextBox>(f, "tbEingabe").Text = call);
+            Ui(() => Rufe(f, "ThreadFinished2"));
+            Assert.Equal(1, Feld<int>(f, "nAnzQsoRichtig"));
+            Assert.Contains("<b class id=\"g\">" + call, Seite());
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void TastenCheck_SpieltDasGetippte()
+        {
+            Form1 f = NeuesForm();
+            Ui(() => Feld<TextBox>(f, "tbEingabe").Text = "CQ DE");
+            Assert.Equal("CQ±DE", Modus(f, "rbModeTastenCheck"));
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void Lektion_L3WaehltLektionMitIhrenZeichen()
+        {
+            Form1 f = NeuesForm();
+            Ui(() => Feld<NumericUpDown>(f, "ncAnzGruppen").Value = 10);
+            Ui(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemL3").PerformClick());
+            Assert.True(Ui(() => Feld<RadioButton>(f, "rbModeLektion").Checked));
+            Assert.Matches("^[" + Regex.Escape(File.ReadAllLines("Lektion.txt")[2]) + "]{10}$", Ui(() => (string)Rufe(f, "TextAndMode")));
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void QsoGen_VorlageMitGefuelltenTags()
+        {
+            Form1 f = NeuesForm();
+            Ui(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItem1QSOGEN").PerformClick());
+            Assert.True(Ui(() => Feld<RadioButton>(f, "rbModeQSOgen").Checked));
+            string qso = Ui(() => (string)Rufe(f, "TextAndMode")).Replace("±", " ");
+            Assert.DoesNotContain("<", qso);
+            Assert.Contains(File.ReadAllLines("QSOgen.txt"), v => Regex.IsMatch(qso, "^" + Regex.Replace(Regex.Escape(v), "<[A-Z]+>", "[A-Z0-9]+") + "$"));
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void TextGen_WoerterDerDateiDerReiheNach()
+        {
+            Form1 f = NeuesForm();
+            string datei = Path.GetTempFileName();
+            File.WriteAllText(datei, "CQ de\r\n DL1ABC\tk\n");
+            Ui(() => Rufe(f, "LeseTextDatei", datei));
+            Assert.True(Ui(() => Feld<RadioButton>(f, "rbModeTEXTgen").Checked));
+            Assert.Equal(new[] { "cq", "de", "dl1abc", "k" }, Enumerable.Range(0, 4).Select(i => Ui(() => (string)Rufe(f, "TextAndMode"))));
+            File.Delete(datei);
+            Ui(f.Close);
+        }
+
+        [Fact]
+        public void Moduswechsel_VerwirftOffeneWiederholungUndBeschriftet()
+        {
+            Form1 f = NeuesForm();
+            Setze(f, "sSaveMorse1", "DL1ABC");
+            Setze(f, "sSaveMorse2", "W1XY-v50-t440-s60");
+            Ui(() => Feld<RadioButton>(f, "rbModeGruppen").Checked = true);
+            Assert.Equal("", Feld<string>(f, "sSaveMorse1"));
+            Assert.Equal("", Feld<string>(f, "sSaveMorse2"));
+            Assert.Equal("Eingabe Text", Ui(() => Feld<Label>(f, "labelEingabeText").Text));
+            Ui(() => Feld<RadioButton>(f, "rbModeCall").Checked = true);
+            Assert.Equal("Prefix - Land- Kontinent", Ui(() => Feld<Label>(f, "labelEingabeText").Text));
+            Ui(f.Close);
+        }
+    }
+}
