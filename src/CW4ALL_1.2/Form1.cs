@@ -1191,10 +1191,22 @@ namespace Cw4all
             webBrowser1.Navigate(Path.GetFullPath("DHTML.html"));
         }
 
+        // Platz der Ergebnisfläche aus dem Designer, solange sie vergrößert ist
+        System.Drawing.Rectangle rErgebnisflaeche = System.Drawing.Rectangle.Empty;
+
         // Ergebnisfläche füllt das Fenster unter dem Menü, erneut: zurück
         private void toolStripMenuItemBigScreen_Click(object sender, EventArgs e)
         {
-            webBrowser1.Dock = webBrowser1.Dock == DockStyle.Fill ? DockStyle.None : DockStyle.Fill;
+            if (rErgebnisflaeche.IsEmpty)
+            {
+                rErgebnisflaeche = webBrowser1.Bounds;
+                webBrowser1.SetBounds(0, menuStrip1.Bottom, ClientSize.Width, ClientSize.Height - menuStrip1.Bottom);
+            }
+            else
+            {
+                webBrowser1.Bounds = rErgebnisflaeche;
+                rErgebnisflaeche = System.Drawing.Rectangle.Empty;
+            }
         }
 
         #endregion

@@ -81,6 +81,8 @@ namespace Cw4all.Tests
             Assert.Equal(Ui(() => Feld<MenuStrip>(f, "menuStrip1").Bottom), Ui(() => web.Top));
             Ui(() => fenster.PerformClick());
             Assert.Equal(vorher, Ui(() => web.Bounds));
+            Ui(() => fenster.PerformClick());
+            Assert.Equal(Ui(() => f.ClientSize.Width), Ui(() => web.Width));
             Ui(f.Close);
         }
 
