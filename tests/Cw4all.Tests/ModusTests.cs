@@ -116,7 +116,10 @@ namespace Cw4all.Tests
             File.WriteAllText(datei, "CQ de\r\n DL1ABC\tk\n");
             Ui(() => Rufe(f, "LeseTextDatei", datei));
             Assert.True(Ui(() => Feld<RadioButton>(f, "rbModeTEXTgen").Checked));
-            Assert.Equal(new[] { "cq", "de", "dl1abc", "k" }, Enumerable.Range(0, 4).Select(i => Ui(() => (string)Rufe(f, "TextAndMode"))));
+            Ui(() => Feld<Button>(f, "btStartThread").PerformClick());
+            Warte(() => Seite().Contains("> K\n"));
+            Ui(() => Feld<Button>(f, "btnStopThread").PerformClick());
+            Assert.Equal(new[] { "CQ", "DE", "DL1ABC", "K" }, Regex.Matches(Seite(), "id=\"b\"> (\\S+)").Cast<Match>().Select(m => m.Groups[1].Value));
             File.Delete(datei);
             Ui(f.Close);
         }

@@ -439,6 +439,8 @@ namespace Cw4all
             textBoxAkz.Text = "";
             
             sMorse1 = TextAndMode();
+            // das erste Wort der Textdatei spielt erst der Worker-Thread
+            tPos = 0;
 
             eingabeOK = true;
 
