@@ -50,6 +50,28 @@ namespace Cw4all.Tests
         }
 
         [Fact]
+        public void Repeat_WiederholtVerfehlteGruppe_AnhaengenMerktFehlendeZeichen()
+        {
+            Form1 f = NeuesForm();
+            Ui(() => Feld<RadioButton>(f, "rbModeGruppen").Checked = true);
+            Ui(() => Feld<CheckBox>(f, "cbRepeat").Checked = true);
+            Ui(() => Feld<CheckBox>(f, "cbZeichenAnhaengen").Checked = true);
+            Ui(() => Feld<NumericUpDown>(f, "ncAnzWiederholen").Value = 2);
+            Ui(() => Rufe(f, "HTMLScriptDefault"));
+            Setze(f, "sZusatzGruppe", "");
+            Setze(f, "nRep", 2);
+            Pruefe(f, "ABCDE", "ABXYE");
+            Assert.Equal("ABCDE", Feld<string>(f, "sSaveMorse1"));
+            Assert.DoesNotContain("<span>", Seite());
+
+            Pruefe(f, "ABCDE", "ABXYE");
+            Assert.Equal("", Feld<string>(f, "sSaveMorse1"));
+            Assert.Contains("<b class id=\"b\"> ABCDE", Seite());
+            Assert.Equal("CD", Feld<string>(f, "sZusatzGruppe"));
+            Ui(f.Close);
+        }
+
+        [Fact]
         public void Anzeige_ZeilenzahlWortUndGross()
         {
             Form1 f = NeuesForm();

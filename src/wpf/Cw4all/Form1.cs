@@ -760,6 +760,13 @@ namespace Cw4all
                     tbRX.Text = Convert.ToString(nRX);
                 }
              
+                // Aufruf der Anhänge-Zeichen-Prüfung
+                if (rbModeGruppen.Checked && cbZeichenAnhaengen.Checked && tbEingabe.Text.Length >= sMorse1.Length && tbEingabe.Text != "")
+                {
+                    if (nRep <= 0 || eingabeOK == true)
+                        ProofAnhaengen(sMorse1, tbEingabe.Text);
+                }
+
                 // schreibe statistic wpm, true or false, signes as html
                 if (eingabeOK)
                 {
@@ -808,12 +815,6 @@ namespace Cw4all
                     backgroundWorker1.CancelAsync();
                 }
 
-                // Aufruf der Anhänge-Zeichen-Prüfung
-                if (rbModeGruppen.Checked && cbZeichenAnhaengen.Checked && tbEingabe.Text.Length >= sMorse1.Length && tbEingabe.Text != "")
-                {
-                    if (nRep <= 0 || eingabeOK == true)
-                        ProofAnhaengen(sMorse1, tbEingabe.Text);
-                }
                  if (cbVariabel.Checked)
                     SteigernBPM();
                  roger = false;
