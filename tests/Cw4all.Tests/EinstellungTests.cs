@@ -16,7 +16,7 @@ namespace Cw4all.Tests
         // Property-Icon, Buchstaben "Keine" und E I S T, dann OK oder Cancel
         static void Dialog(Form1 f, string knopf)
         {
-            f.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemProperty").PerformClick()));
+            Ui(() => Haupt.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemProperty").PerformClick())));
             DlgProperty dlg = null;
             Warte(() => (dlg = Ui(() => Application.OpenForms.OfType<DlgProperty>().FirstOrDefault(d => d.Visible))) != null);
             Ui(() =>

@@ -42,7 +42,7 @@ namespace Cw4all.Tests
 
         public static void Warte(Func<bool> bedingung)
         {
-            for (int i = 0; i < 1200 && !bedingung(); i++)
+            for (int i = 0; i < 200 && !bedingung(); i++)
                 Thread.Sleep(50);
             Assert.True(bedingung());
         }

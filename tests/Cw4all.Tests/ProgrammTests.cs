@@ -33,7 +33,7 @@ namespace Cw4all.Tests
         public void About_ZeigtNameVersionCopyright_OkSchliesst()
         {
             Form1 f = NeuesForm();
-            f.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemAbout").PerformClick()));
+            Ui(() => Haupt.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemAbout").PerformClick())));
             AboutBox box = null;
             Warte(() => (box = Ui(() => Application.OpenForms.OfType<AboutBox>().FirstOrDefault(b => b.Visible))) != null);
             string text = Ui(() => box.Controls.OfType<Label>().First().Text);
