@@ -21,6 +21,8 @@ namespace Cw4all.Tests
         [Fact]
         public void Start_SpieltUeberCPlayMorse_ErgebnisInDhtml()
         {
+            // die leere Seite schreibt das Programm beim Start, START findet sie vor
+            System.IO.File.Delete("DHTML.html");
             Form1 f = NeuesForm();
             Ui(() => Feld<RadioButton>(f, "rbModeText").Checked = true);
             Ui(() => Feld<TextBox>(f, "tbTexteingabe").Text = "PARIS");
