@@ -1083,7 +1083,7 @@ namespace Cw4all
         // Roger-Beep nach richtiger Eingabe: "r" Station 1, "k" Kontest mit höherem Ton
         private bool playRogerSound(string s)
         {
-            simpleSound = new System.Media.SoundPlayer(ErzeugeMorseWav(s, s == "k" ? 2 : 1, Convert.ToInt32(nStat)));
+            simpleSound = new System.Media.SoundPlayer(ErzeugeMorseWav(s, s == "k" ? 2 : 1, nStat));
             simpleSound.PlaySync();
 
             return true;
@@ -1162,33 +1162,28 @@ namespace Cw4all
 
         #region HTML-Anzeige
 
-        // Kopf der Ergebnisseite: g richtig (grün), r falsch (rot), b gesendeter Text
-        private string HTMLKopf()
-        {
-            return "<html><head><meta charset=\"utf-8\"><style>#g {color:green} #r {color:red} #b {color:blue}"
-                + (cbGross.Checked ? " body {text-transform:uppercase}" : "") + "</style></head><body>\n";
-        }
-
+        // Ergebnisseite aus listHTML: g richtig (grün), r falsch (rot), b gesendeter Text;
+        // Wort(Line): eine Zeile je Ergebnis, Gross: in Großbuchstaben
         private void HTMLScriptDefault()
         {
-            File.WriteAllText("DHTML.html", HTMLKopf() + "</body></html>");
-            webBrowser1.Navigate(Path.GetFullPath("DHTML.html"));
-        }
-
-        // Ergebnis anhängen, nur die letzten ncZeilen zeigen; Wort(Line): eine Zeile je Ergebnis
-        private void HTMLUpdate(string s)
-        {
-            string sSeite = HTMLKopf();
-
-            listHTML.Add(s);
-            while (listHTML.Count > ncZeilen.Value)
-                listHTML.RemoveAt(0);
+            string sSeite = "<html><head><meta charset=\"utf-8\"><style>#g {color:green} #r {color:red} #b {color:blue}"
+                + (cbGross.Checked ? " body {text-transform:uppercase}" : "") + "</style></head><body>\n";
 
             foreach (string sErgebnis in listHTML)
                 sSeite += cbWort.Checked ? "<div>" + sErgebnis + "</div>\n" : "<span>" + sErgebnis + "</span> \n";
 
             File.WriteAllText("DHTML.html", sSeite + "</body></html>");
             webBrowser1.Navigate(Path.GetFullPath("DHTML.html"));
+        }
+
+        // Ergebnis anhängen, nur die letzten ncZeilen zeigen
+        private void HTMLUpdate(string s)
+        {
+            listHTML.Add(s);
+            while (listHTML.Count > ncZeilen.Value)
+                listHTML.RemoveAt(0);
+
+            HTMLScriptDefault();
         }
 
         // Platz der Ergebnisfläche aus dem Designer, solange sie vergrößert ist
