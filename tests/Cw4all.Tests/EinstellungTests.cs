@@ -16,7 +16,7 @@ namespace Cw4all.Tests
         // Property-Icon, Buchstaben "Keine" und E I S T, dann OK oder Cancel
         static void Dialog(Form1 f, string knopf)
         {
-            Ui(() => Haupt.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemProperty").PerformClick())));
+            IAsyncResult klick = Ui(() => Haupt.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemProperty").PerformClick())));
             DlgProperty dlg = null;
             Warte(() => (dlg = Ui(() => Application.OpenForms.OfType<DlgProperty>().FirstOrDefault(d => d.Visible))) != null);
             Ui(() =>
@@ -27,6 +27,8 @@ namespace Cw4all.Tests
                 Feld<Button>(dlg, knopf).PerformClick();
             });
             Warte(() => !Ui(() => dlg.Visible));
+            // unsichtbar ist der Dialog schon, bevor ShowDialog zurückkehrt und die Auswahl übernimmt
+            Warte(() => klick.IsCompleted);
         }
 
         static string Gruppe(Form1 f)

@@ -33,7 +33,7 @@ namespace Cw4all.Tests
         public void About_ZeigtNameVersionCopyright_OkSchliesst()
         {
             Form1 f = NeuesForm();
-            Ui(() => Haupt.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemAbout").PerformClick())));
+            IAsyncResult klick = Ui(() => Haupt.BeginInvoke(new Action(() => Feld<ToolStripMenuItem>(f, "toolStripMenuItemAbout").PerformClick())));
             AboutBox box = null;
             Warte(() => (box = Ui(() => Application.OpenForms.OfType<AboutBox>().FirstOrDefault(b => b.Visible))) != null);
             string text = Ui(() => box.Controls.OfType<Label>().First().Text);
@@ -42,6 +42,7 @@ namespace Cw4all.Tests
             Assert.Contains("© N0CALL", text);
             Ui(() => ((Button)box.AcceptButton).PerformClick());
             Warte(() => !Ui(() => box.Visible));
+            Warte(() => klick.IsCompleted);
             Ui(f.Close);
         }
 
