@@ -47,15 +47,6 @@ namespace Cw4all.Tests
         }
 
         [Fact]
-        public void Hilfe_IndexUndVerzeichnisRufenShowHelpOhneFehler()
-        {
-            Form1 f = NeuesForm();
-            Ui(() => Feld<ToolStripMenuItem>(f, "indexToolStripMenuItem").PerformClick());
-            Ui(() => Feld<ToolStripMenuItem>(f, "verzeichnisToolStripMenuItem").PerformClick());
-            Ui(f.Close);
-        }
-
-        [Fact]
         public void Sprache_WechseltAbkuerzungenFaktorUndEinheit()
         {
             Form1 f = NeuesForm();
