@@ -97,6 +97,15 @@ namespace Cw4all.Tests
         }
 
         [Fact]
+        public void Hilfe_DateiBeimProgramm()
+        {
+            Form1 f = NeuesForm();
+            Ui(() => Feld<ToolStripMenuItem>(f, "indexToolStripMenuItem").PerformClick());
+            Assert.Equal(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hlp", "Cw4all.chm"), Feld<HelpProvider>(f, "helpProvider1").HelpNamespace);
+            Ui(f.Close);
+        }
+
+        [Fact]
         public void Eingabe_EscLoescht()
         {
             Form1 f = NeuesForm();

@@ -2150,7 +2150,7 @@ namespace Cw4all
             // 
             // helpProvider1
             // 
-            this.helpProvider1.HelpNamespace = "D:\\12_NET\\Sharp\\Cw4all\\Cw4all\\hlp\\Cw4all.chm";
+            this.helpProvider1.HelpNamespace = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "hlp", "Cw4all.chm");
             // 
             // label32
             // 
