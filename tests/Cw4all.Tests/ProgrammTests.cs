@@ -88,8 +88,14 @@ namespace Cw4all.Tests
             Ui(() => pause.PerformClick());
             Assert.Equal("WEITER", Ui(() => pause.Text));
             Assert.False(Ui(() => Feld<Timer>(f, "timer2").Enabled));
+            Assert.False(Ui(() => Feld<Timer>(f, "timerKont_1").Enabled));
+            System.Threading.Thread.Sleep(2000);
             Ui(() => pause.PerformClick());
             Assert.True(Ui(() => Feld<Timer>(f, "timer2").Enabled));
+            Assert.True(Ui(() => Feld<Timer>(f, "timerKont_1").Enabled));
+            // die zwei Sekunden Pause zählen nicht zur vergangenen Zeit
+            Ui(() => Rufe(f, "timer2_Tick", null, EventArgs.Empty));
+            Assert.True(Feld<TimeSpan>(f, "ts").TotalSeconds < 1);
             Ui(() => Feld<Button>(f, "btnStopThread").PerformClick());
             Assert.True(Ui(() => Feld<Button>(f, "btStartThread").Enabled));
             Assert.False(Ui(() => Feld<Timer>(f, "timerKont_1").Enabled));

@@ -473,11 +473,26 @@ namespace Cw4all
             {
                 buttonPause.Text = "WEITER";
                 timer2.Stop();
+                // Wiedergabe anhalten, Beginn der Pause in d2
+                timerKont_1.Stop();
+                timerKont_2.Stop();
+                d2 = DateTime.Now;
                 return;
             }
 
             buttonPause.Text = "PAUSE";
+            // die Pause zählt nicht zur vergangenen Zeit
+            d1 = d1 + (DateTime.Now - d2);
             timer2.Start();
+
+            // laufende Übung: Wiedergabe wie bei START fortsetzen
+            if (!btStartThread.Enabled)
+            {
+                if (!rbModeKontest.Checked)
+                    timerKont_1.Start();
+                else
+                    timerKont_2.Start();
+            }
             return;
         }
 
