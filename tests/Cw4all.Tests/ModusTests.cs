@@ -73,6 +73,19 @@ namespace Cw4all.Tests
             Ui(() => Rufe(f, "ThreadFinished2"));
             Assert.Equal(1, Feld<int>(f, "nAnzQsoRichtig"));
             Assert.Contains("<b class id=\"g\">" + call, Seite());
+
+            // Ø über die ganze Zeit seit START: 1 QSO in 60 s
+            Setze(f, "d1", DateTime.Now.AddSeconds(-60.3));
+            Ui(() => Rufe(f, "timer2_Tick", null, EventArgs.Empty));
+            Assert.Equal("KontestBpm Ø 1", Ui(() => Feld<Label>(f, "labelKontest").Text));
+
+            // Station 2 nach Wechsel zu 3er-Gruppen: kein Meldungsfenster hält die Wiedergabe auf
+            Ui(() => Feld<NumericUpDown>(f, "ncAnzGruppen").Value = 3);
+            Ui(() => Feld<RadioButton>(f, "rbModeGruppen").Checked = true);
+            Ui(() => Rufe(f, "GetZeichenSatz"));
+            IAsyncResult start = Ui(() => Haupt.BeginInvoke(new Action(() => Rufe(f, "startWorker2", false))));
+            Warte(() => start.IsCompleted);
+            Haupt.EndInvoke(start);
             Ui(f.Close);
         }
 

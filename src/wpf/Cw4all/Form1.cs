@@ -528,7 +528,7 @@ namespace Cw4all
 
             if (rbModeKontest.Checked)
             {
-                int iSe = ts.Seconds;
+                int iSe = (int)ts.TotalSeconds;
                 if (decimal.Remainder(iSe, 30) == 0 & iSe >= 30)
                 {
                     de = String.Format("KontestBpm Ø {0}", ((60 * nQPH) / iSe));
@@ -645,8 +645,6 @@ namespace Cw4all
                 if (!(sVerify[j].StartsWith("v")))
                 {
                     sMorse2 += sVerify[j];
-                    if (sVerify[j].Length == 3)
-                        MessageBox.Show(sVerify[j]);
                 }
             }
             
