@@ -741,11 +741,12 @@ namespace Cw4all
                 sResult = CallSign;
                 string[] s = CallSign.Split(new char[] { '-' });
                 CallSign = s[3];
-                if (sKontinent.Contains(s[2]))
+                // kein Kontinent gewählt: alle
+                if (sKontinent == "" || sKontinent.Contains(s[2]))
                     KontFound = true;
             } while (!KontFound);
 
-            nRnd = rnd.Next(0, 9);
+            nRnd = rnd.Next(0, sPropertyZahlenSettings.Length);
             nIndex = CallSign.IndexOf("/");
 
             if (CallSign.Length == 1)
@@ -1016,7 +1017,7 @@ namespace Cw4all
 
             for (int i = 1; i <= nMax; i++)
             {
-                nRnd = rnd.Next(1, nNumber - 1);
+                nRnd = rnd.Next(0, nNumber);
                 sOut = sOut + sPropertyBuchstabenSettings[nRnd];
             }
 

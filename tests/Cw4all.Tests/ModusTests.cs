@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using static Cw4all.Tests.Hilfe;
@@ -46,6 +47,21 @@ namespace Cw4all.Tests
             Ui(() => Feld<TextBox>(f, "tbEingabe").Text = call);
             Ui(() => Rufe(f, "ThreadFinished1"));
             Assert.Equal(daten[0] + "_" + daten[1] + "_OC", Ui(() => Feld<TextBox>(f, "tbTexteingabe").Text));
+
+            // kein Kontinent gewählt: Rufzeichen aller Kontinente statt Endlosschleife
+            Setze(f, "sPropertyKontinentSettings", "");
+            Task<object> ohne = Task.Run(() => Rufe(f, "GenerateCall"));
+            Assert.True(ohne.Wait(10000));
+            Assert.Equal(5, ((string)ohne.Result).Split('-').Length);
+
+            // nur E und 5 gewählt: nach dem Muster nur noch 5 und E
+            Setze(f, "sPropertyBuchstabenSettings", "E");
+            Setze(f, "sPropertyZahlenSettings", "5");
+            for (int i = 0; i < 20; i++)
+            {
+                string[] teile = Ui(() => (string)Rufe(f, "GenerateCall")).Split('-');
+                Assert.Matches("^" + teile[3] + "5?E*$", teile[4]);
+            }
             Ui(f.Close);
         }
 
