@@ -809,7 +809,7 @@ namespace Cw4all
             this.toolStripMenuItemLanguag.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItemLanguag.Image")));
             this.toolStripMenuItemLanguag.Name = "toolStripMenuItemLanguag";
             this.toolStripMenuItemLanguag.Size = new System.Drawing.Size(28, 20);
-            this.toolStripMenuItemLanguag.Click += new System.EventHandler(this.toolStripMenuItem1_Click_1);
+            this.toolStripMenuItemLanguag.Click += new System.EventHandler(this.toolStripMenuItemLanguag_Click);
             // 
             // toolStripMenuItemMorse
             // 
@@ -830,7 +830,7 @@ namespace Cw4all
             this.toolStripMenuItemProperty.Image = global::Cw4all.Properties.Resources.Property;
             this.toolStripMenuItemProperty.Name = "toolStripMenuItemProperty";
             this.toolStripMenuItemProperty.Size = new System.Drawing.Size(28, 20);
-            this.toolStripMenuItemProperty.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.toolStripMenuItemProperty.Click += new System.EventHandler(this.toolStripMenuItemProperty_Click);
             // 
             // toolStripMenuItemBigScreen
             // 
@@ -1459,7 +1459,7 @@ namespace Cw4all
             this.toolStripMenuItemEXIT.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItemEXIT.Image")));
             this.toolStripMenuItemEXIT.Name = "toolStripMenuItemEXIT";
             this.toolStripMenuItemEXIT.Size = new System.Drawing.Size(28, 20);
-            this.toolStripMenuItemEXIT.Click += new System.EventHandler(this.btnExit_Click);
+            this.toolStripMenuItemEXIT.Click += new System.EventHandler(this.toolStripMenuItemEXIT_Click);
             // 
             // tbZeit
             // 

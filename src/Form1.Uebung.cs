@@ -1209,7 +1209,7 @@ namespace Cw4all
 
         #region Zeichensatz-Einstellungen
 
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void toolStripMenuItemProperty_Click(object sender, EventArgs e)
         {
             DlgProperty dlgProperty = new DlgProperty();
 
@@ -1357,7 +1357,7 @@ namespace Cw4all
         #region Menü: Sprache, About, Hilfe
 
         // Deutsch <-> Englisch: Faktor fWpm, Abkürzungsdatei, Einheit BPM/WPM
-        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        private void toolStripMenuItemLanguag_Click(object sender, EventArgs e)
         {
             language = !language;
             fWpm = language ? 5 : 1;

@@ -461,7 +461,7 @@ namespace Cw4all
             }
         }       
 
-        private void btnExit_Click(object sender, EventArgs e)
+        private void toolStripMenuItemEXIT_Click(object sender, EventArgs e)
         {
              this.Close();
         }
