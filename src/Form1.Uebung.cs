@@ -23,7 +23,7 @@ namespace Cw4all
             int nHelp = 0;
             string sQsoEnd = "";
             string sRichtigMorse = "";
-            string[] sA = new string[Convert.ToInt32(nStat)], sQso = null;
+            string[] sA = new string[nStat], sQso = null;
 
             eingabeOK = false;
 
@@ -35,7 +35,7 @@ namespace Cw4all
 
             tbQSO.Text = nAnzQso.ToString();
 
-            if (sMorse2.Contains("-") && sMorse2.Contains("-"))
+            if (sMorse2.Contains("-"))
             {
                 sQso = sMorse2.Split(new char[] { '-' });
 
@@ -57,7 +57,7 @@ namespace Cw4all
             {
                 for (int i = 0; i < sA.Length; i++)
                 {
-                    sQsoEnd = sA[i].Replace("-", ""); ;
+                    sQsoEnd = sA[i].Replace("-", "");
 
                     if (tbEingabe.Text == sQsoEnd)
                     {
@@ -105,7 +105,7 @@ namespace Cw4all
             {
                 for (int j = 0; j < sA.Length; j++)
                 {
-                    sHTMLAusgabeString = ProofZeichenRichtig(sA[j].ToString(), tbEingabe.Text) + "\n";
+                    sHTMLAusgabeString = ProofZeichenRichtig(sA[j], tbEingabe.Text) + "\n";
                     HTMLUpdate(sHTMLAusgabeString);
                 }
 
@@ -217,19 +217,19 @@ namespace Cw4all
 
             if (nPgrBuchstabenF == 0)
                 pgBarBuchstaben.Value = 100;
-            else pgBarBuchstaben.Value = Convert.ToInt32(100 * nPgrBuchstabenR / (nPgrBuchstabenR + nPgrBuchstabenF));
+            else pgBarBuchstaben.Value = 100 * nPgrBuchstabenR / (nPgrBuchstabenR + nPgrBuchstabenF);
 
             if (nPgrUmlauteF == 0)
                 pgBarUmlaute.Value = 100;
-            else pgBarUmlaute.Value = Convert.ToInt32(100 * nPgrUmlauteR / (nPgrUmlauteR + nPgrUmlauteF));
+            else pgBarUmlaute.Value = 100 * nPgrUmlauteR / (nPgrUmlauteR + nPgrUmlauteF);
 
             if (nPgrSatzzeichenF == 0)
                 pgBarSatzzeichen.Value = 100;
-            else pgBarSatzzeichen.Value = Convert.ToInt32(100 * nPgrSatzzeichenR / (nPgrSatzzeichenR + nPgrSatzzeichenF));
+            else pgBarSatzzeichen.Value = 100 * nPgrSatzzeichenR / (nPgrSatzzeichenR + nPgrSatzzeichenF);
 
             if (nPgrZahlenF == 0)
                 pgBarZahlen.Value = 100;
-            else pgBarZahlen.Value = Convert.ToInt32(100 * nPgrZahlenR / (nPgrZahlenR + nPgrZahlenF));
+            else pgBarZahlen.Value = 100 * nPgrZahlenR / (nPgrZahlenR + nPgrZahlenF);
 
             for (int j = 0; j < sSend.Length; j++)
             {
@@ -401,7 +401,7 @@ namespace Cw4all
         {
             string sGruppe = "", sCall = "", sAkzHTML = "";
             string[] sB, sC;
-            string sV, sT, sS, fHelp, sHelp;
+            string sV, sT, sS;
 
             sSaveMorse1 = "";   //clear new start
 
@@ -440,7 +440,7 @@ namespace Cw4all
             }
             else if (rbModeKontest.Checked)
             {
-                sC = new string[Convert.ToInt32(nStat)];
+                sC = new string[nStat];
                 for (int i = 0; i < nStat; i++)
                 {
                     sCall = GenerateCall();
@@ -470,10 +470,8 @@ namespace Cw4all
                     nMaxSpeed = Convert.ToInt32(nSpeed + (nSpeed / 100) * ncBpmKontVar.Value);
                     sS = "-s" + Convert.ToString(rnd.Next(nMinSpeed, nMaxSpeed));
 
-                    sHelp = sV + sT + sS + "-";
                     sM[j] = sB[j] + "-" + sV + sT + sS;
-                    fHelp = sGruppe + sB[j] + "-" + sHelp + '_';
-                    sGruppe = fHelp;
+                    sGruppe = sGruppe + sB[j] + "-" + sV + sT + sS + "-" + '_';
                 }
                 sGruppe = sGruppe.TrimEnd('-');
             }
@@ -521,11 +519,8 @@ namespace Cw4all
 
             //für kontest
             string[] sA, sKO;
-            string[] nStat = new string[nStationen];
             short[] nVol = new short[nStationen];
-            string[] nTon = new string[nStationen];
-            float[] n_Ton = new float[nStationen];
-            string[] nSpeed = new string[nStationen];
+            float[] fTon = new float[nStationen];
             decimal[] nWpm = new decimal[nStationen];
             decimal[] Punkt = new decimal[nStationen];
             decimal[] Strich = new decimal[nStationen];
@@ -554,20 +549,14 @@ namespace Cw4all
                     nStationen = sKO.Length / 4;
                     for (int i = 0; i < nStationen; i++)
                     {
-                        nStat[i] = sKO[(i * 4) + 1].ToString();
-                        sOut = nStat[i].ToString();
-                        sOut = sOut.Remove(0, 1);
+                        sOut = sKO[(i * 4) + 1].Remove(0, 1);
                         dVol = Convert.ToInt32(sOut) * 0.01;
                         nVol[i] = Convert.ToInt16(dVol * nVolume);
 
-                        nTon[i] = sKO[(i * 4) + 2].ToString();
-                        sOut = nTon[i].ToString();
-                        sOut = sOut.Remove(0, 1);
-                        n_Ton[i] = float.Parse(sOut, System.Globalization.NumberStyles.Float);
+                        sOut = sKO[(i * 4) + 2].Remove(0, 1);
+                        fTon[i] = float.Parse(sOut, System.Globalization.NumberStyles.Float);
 
-                        nSpeed[i] = sKO[(i * 4) + 3].ToString();
-                        sOut = nSpeed[i].ToString();
-                        sOut = sOut.Remove(0, 1);
+                        sOut = sKO[(i * 4) + 3].Remove(0, 1);
                         nWpm[i] = Convert.ToDecimal(sOut);
                     }
 
@@ -589,10 +578,7 @@ namespace Cw4all
             }
 
             //Antwort Soundauswertung
-            decimal xPunkt = Convert.ToDecimal(tbPunkt.Text),
-                xStrich = Convert.ToDecimal(tbStrich.Text),
-                xWort = Convert.ToDecimal(tbWort.Text),
-                xSpace = Convert.ToDecimal(tbSpace.Text);
+            decimal xPunkt, xStrich, xWort, xSpace;
 
             if (punkt == 0)
                 punkt = Convert.ToDecimal(tbPunkt.Text);
@@ -640,15 +626,15 @@ namespace Cw4all
                 for (int i = 0; i < sA.Length; i++)
                 {
                     writer.DefaultVolume = nVol[i];
-                    s = sA[i].ToString();
+                    s = sA[i];
                     nLen = s.Length;
 
                     for (int j = 0; j < nLen; j++)
                     {
                         if (s[j] == '.')
-                            writer.AddNote(n_Ton[i], Convert.ToDouble(Punkt[i]));
+                            writer.AddNote(fTon[i], Convert.ToDouble(Punkt[i]));
                         else if (s[j] == '-')
-                            writer.AddNote(n_Ton[i], Convert.ToDouble(Strich[i]));
+                            writer.AddNote(fTon[i], Convert.ToDouble(Strich[i]));
                         else if (s[j] == '±')
                             writer.AddRest(Convert.ToDouble(Wort[i]));
                         else if (s[j] == '$')
@@ -935,12 +921,8 @@ namespace Cw4all
             {
                 if (CallSign.Length > 6)
                 {
-                    string r1 = CallSign[i].ToString();
-                    string r2 = CallSign[(i + 1)].ToString();
-                    string r3 = CallSign[(i + 2)].ToString();
-                    string r = r1 + r2 + r3;
-                    if (CallSign[i].ToString() == CallSign[(i + 1)].ToString() &&
-                        CallSign[i].ToString() == CallSign[(i + 2)].ToString())
+                    if (CallSign[i] == CallSign[i + 1] &&
+                        CallSign[i] == CallSign[i + 2])
                         CallSign = CallSign.Remove(i, 2);
                 }
             }

@@ -417,7 +417,6 @@ namespace Cw4all
             tPos = 0;
             tbEingabe.Text = "";
             nStat = Convert.ToInt32(ncAnzStationen.Value);
-            int zz = 0;
 
             timer2.Start();
 
@@ -455,8 +454,7 @@ namespace Cw4all
             else if (rbModeKontest.Checked)
             {
                 labelKontest.Visible = true;
-                zz = rnd.Next(500, 1500);
-                timerKont_2.Interval = zz;
+                timerKont_2.Interval = rnd.Next(500, 1500);
                 timerKont_2.Start();
             }
         }       
@@ -519,8 +517,6 @@ namespace Cw4all
         {
             string de;
 
-            DateTime dt = DateTime.Now;
-
             d2 = DateTime.Now;
 
             ts = new TimeSpan((d2.Ticks - d1.Ticks));
@@ -529,7 +525,7 @@ namespace Cw4all
             if (rbModeKontest.Checked)
             {
                 int iSe = (int)ts.TotalSeconds;
-                if (decimal.Remainder(iSe, 30) == 0 & iSe >= 30)
+                if (iSe % 30 == 0 & iSe >= 30)
                 {
                     de = String.Format("KontestBpm Ø {0}", ((60 * nQPH) / iSe));
                     labelKontest.Text = de;
@@ -573,7 +569,7 @@ namespace Cw4all
         {
             string inText = "";
             int nKey = 1;
-            int nNum = Convert.ToInt32(nStat);
+            int nNum = nStat;
 
             if (e.Argument != null && e.Argument is String)
             {
@@ -607,7 +603,7 @@ namespace Cw4all
         {
             string inText = "";
             int nKey = 2;
-            int nNum = Convert.ToInt32(nStat);
+            int nNum = nStat;
 
             if (e.Argument != null && e.Argument is String)
             {
