@@ -1319,7 +1319,7 @@ namespace Cw4all
             // 
             this.toolStripMenuItem16.Name = "toolStripMenuItem16";
             this.toolStripMenuItem16.Size = new System.Drawing.Size(137, 22);
-            this.toolStripMenuItem16.Text = "-   | _ . . . _";
+            this.toolStripMenuItem16.Text = "-   | _ . . . . _";
             // 
             // toolStripMenuItem17
             // 
@@ -1404,7 +1404,7 @@ namespace Cw4all
             // 
             this.schlussDerMeldungToolStripMenuItem.Name = "schlussDerMeldungToolStripMenuItem";
             this.schlussDerMeldungToolStripMenuItem.Size = new System.Drawing.Size(245, 22);
-            this.schlussDerMeldungToolStripMenuItem.Text = "Schluss der Meldung (+) . _ . _ . _";
+            this.schlussDerMeldungToolStripMenuItem.Text = "Schluss der Meldung (+) . _ . _ .";
             // 
             // multiplikationToolStripMenuItem
             // 

@@ -103,6 +103,19 @@ namespace Cw4all.Tests
         }
 
         [Fact]
+        public void Codetabelle_ZeigtDieGespieltenCodes()
+        {
+            var tabelle = (System.Collections.Generic.Dictionary<char, string>)typeof(CPlayMorse).GetField("m_Morsetabelle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            Func<string, string> code = s => s.Replace(" ", "").Replace('_', '-');
+            foreach (string text in Ui(() => Feld<ToolStripMenuItem>(Haupt, "satzzeichenToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(m => m.Text).ToList()))
+            {
+                string[] teile = text.Split('|');
+                Assert.Equal(tabelle[teile[0].Trim() == "´" ? '\'' : teile[0].Trim()[0]], code(teile[1]));
+            }
+            Assert.Equal(tabelle['+'], code(Ui(() => Feld<ToolStripMenuItem>(Haupt, "schlussDerMeldungToolStripMenuItem").Text).Split(')')[1]));
+        }
+
+        [Fact]
         public void Hilfe_DateiBeimProgramm()
         {
             Form1 f = NeuesForm();
