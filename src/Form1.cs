@@ -418,6 +418,7 @@ namespace Cw4all
             tbEingabe.Text = "";
             nStat = Convert.ToInt32(ncAnzStationen.Value);
 
+            timer1.Start();
             timer2.Start();
 
             d1 = DateTime.Now;

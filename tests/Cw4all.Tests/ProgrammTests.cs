@@ -99,6 +99,10 @@ namespace Cw4all.Tests
             Ui(() => Feld<Button>(f, "btnStopThread").PerformClick());
             Assert.True(Ui(() => Feld<Button>(f, "btStartThread").Enabled));
             Assert.False(Ui(() => Feld<Timer>(f, "timerKont_1").Enabled));
+            // erneuter START: die Uhr läuft wieder
+            Ui(() => Feld<Button>(f, "btStartThread").PerformClick());
+            Assert.True(Ui(() => Feld<Timer>(f, "timer1").Enabled));
+            Ui(() => Feld<Button>(f, "btnStopThread").PerformClick());
             Ui(f.Close);
         }
 
