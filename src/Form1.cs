@@ -612,7 +612,7 @@ namespace Cw4all
             }
 
             // Events für den Ablauf des wav-Runs
-            CPlayMorse oPlayEingabe2 = new CPlayMorse(m_EventStopThread, m_EventThreadStopped, this, inText, nKey, nNum);
+            CPlayMorse oPlayEingabe2 = new CPlayMorse(m_EventStopThread_2, m_EventThreadStopped_2, this, inText, nKey, nNum);
 
             if (inText != "")
             {
