@@ -158,7 +158,7 @@ namespace Cw4all
             string sR = "<b class id=\"g\">", sF = "<b class id=\"r\">";
 
             if (sEingabe.Length > sSend.Length)
-                sEingabe.Remove(0, sSend.Length);
+                sEingabe = sEingabe.Remove(sSend.Length);
             else
                 while (sEingabe.Length < sSend.Length)
                 {
@@ -291,7 +291,7 @@ namespace Cw4all
             sEingabe = "";
 
             if (cbGross.Checked)
-                sAusgabe.ToUpper();
+                sAusgabe = sAusgabe.ToUpper();
 
             return sAusgabe;
         }
@@ -313,10 +313,10 @@ namespace Cw4all
 
             if (sEingabe != sSend || sEingabe == sSend)
             {
+                int nRichtig = 0;
+
                 for (int i = 0; i < sSend.Length; i++)
                 {
-                    int nRichtig = 0;
-
                     if (sSend[i] == sEingabe[i])
                         nRichtig++;
 

@@ -48,6 +48,9 @@ namespace Cw4all.Tests
             Assert.Equal(new[] { "<b class id=\"g\">ABC<b class id=\"b\"> ", "<b class id=\"g\">X<b class id=\"r\">Q<b class id=\"g\">Z<b class id=\"b\"> XYZ\n" },
                 Feld<System.Collections.Generic.List<string>>(f, "listHTML"));
             Assert.Contains("#g {color:green} #r {color:red}", seite);
+            // zu lang getippt: geprüft wird die gesendete Länge
+            Pruefe(f, "ABC", "ABCD");
+            Assert.Equal("<b class id=\"g\">ABC<b class id=\"b\"> \n", Feld<System.Collections.Generic.List<string>>(f, "listHTML").Last());
             Ui(f.Close);
         }
 
@@ -70,6 +73,11 @@ namespace Cw4all.Tests
             Assert.Equal("", Feld<string>(f, "sSaveMorse1"));
             Assert.Contains("<b class id=\"b\"> ABCDE", Seite());
             Assert.Equal("CD", Feld<string>(f, "sZusatzGruppe"));
+
+            // ein Fehler in zwei Zeichen hängt nichts an
+            Setze(f, "sZusatzGruppe", "");
+            Pruefe(f, "AB", "AX");
+            Assert.Equal("", Feld<string>(f, "sZusatzGruppe"));
             Ui(f.Close);
         }
 
