@@ -586,8 +586,8 @@ namespace Cw4all
             //calc tics of 333 / WPM
             xPunkt = punkt / f;
             xStrich = 3 * punkt / f;
-            xWort = 3 * punkt / f;
-            xSpace = 3 * punkt / f;
+            xWort = 7 * punkt / f;
+            xSpace = punkt * ncSpace.Value / f;
 
 
             if (sCode.IndexOf(" ") < sCode.Length)
