@@ -678,7 +678,7 @@ namespace Cw4all
             int rndNumber;
             Random rnd = new Random();
 
-            rndNumber = rnd.Next(0, listAkz.Count - 1);
+            rndNumber = rnd.Next(0, listAkz.Count);
 
             string[] aHelpA;
             aHelpA = listAkz.ToArray();

@@ -72,6 +72,11 @@ namespace Cw4all.Tests
             string akz = Modus(f, "rbModeAkz");
             string zeile = File.ReadAllLines("AkzD.txt").Single(z => z.StartsWith(akz + "\t\t"));
             Assert.Equal("(" + akz + ") " + zeile.Substring(akz.Length + 2), Ui(() => Feld<TextBox>(f, "textBoxAkz").Text));
+
+            // auch die letzte Zeile kommt dran
+            var liste = Feld<System.Collections.Generic.List<string>>(f, "listAkz");
+            liste.RemoveRange(2, liste.Count - 2);
+            Assert.Contains(liste[1], Enumerable.Range(0, 30).Select(i => Ui(() => (string)Rufe(f, "GenerateAkz"))).ToList());
             Ui(f.Close);
         }
 
