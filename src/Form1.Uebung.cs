@@ -936,7 +936,6 @@ namespace Cw4all
 
         public int maxGen(int k)    //for generate a number
         {
-            Random rnd = new Random();
             int nHi = 32767;
             int nRnd= rnd.Next(1, nHi);
 
@@ -995,7 +994,6 @@ namespace Cw4all
             int nNumber = sPropertyBuchstabenSettings.Length;
             string sOut = "";
             int nRnd;
-            Random rnd = new Random();
 
             for (int i = 1; i <= nMax; i++)
             {
