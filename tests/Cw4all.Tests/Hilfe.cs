@@ -106,11 +106,16 @@ namespace Cw4all.Tests
             return runs;
         }
 
+        // die Tabelle, nach der CPlayMorse spielt
+        public static Dictionary<char, string> Morsetabelle()
+        {
+            return (Dictionary<char, string>)typeof(CPlayMorse).GetField("m_Morsetabelle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        }
+
         // Ton zurück in Text: Punkt < 2 Punktlängen <= Strich, Zeichenende ab 2 Punktlängen Pause
         public static string Dekodiere(short[] s)
         {
-            var tabelle = ((Dictionary<char, string>)typeof(CPlayMorse).GetField("m_Morsetabelle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
-                .ToDictionary(p => p.Value, p => p.Key);
+            var tabelle = Morsetabelle().ToDictionary(p => p.Value, p => p.Key);
             var runs = Abschnitte(s);
             double punkt = runs.Where(r => r.Item1).Min(r => r.Item2);
             string text = "", zeichen = "";

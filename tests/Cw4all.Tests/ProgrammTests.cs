@@ -109,7 +109,7 @@ namespace Cw4all.Tests
         [Fact]
         public void Codetabelle_ZeigtDieGespieltenCodes()
         {
-            var tabelle = (System.Collections.Generic.Dictionary<char, string>)typeof(CPlayMorse).GetField("m_Morsetabelle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            var tabelle = Morsetabelle();
             Func<string, string> code = s => s.Replace(" ", "").Replace('_', '-');
             foreach (string text in Ui(() => Feld<ToolStripMenuItem>(Haupt, "satzzeichenToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Select(m => m.Text).ToList()))
             {
