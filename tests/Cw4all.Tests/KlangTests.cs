@@ -24,7 +24,7 @@ namespace Cw4all.Tests
             var toene = Abschnitte(s).Where(r => r.Item1).Select(r => r.Item2).ToList();
             Assert.InRange(toene.Min(), 100, 103);
             Assert.InRange(toene.Max(), 302, 306);
-            // Zeichenraum 2 Punkte + ZR Faktor, Wortraum 7 Punkte mehr
+            // ZR Faktor 1: Zeichenraum 3 Punkte, Wortraum 3 + 7 Punkte + 1 Punkt nach ±
             Ui(() => Feld<NumericUpDown>(f, "ncSpace").Value = 1);
             var pausen = Abschnitte(Samples(Ui(() => f.ErzeugeMorseWav("EE E", 1, 0)))).Where(r => !r.Item1).Select(r => r.Item2).ToList();
             Assert.InRange(pausen[1], 300, 307);
